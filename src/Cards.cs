@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class Cards : MonoBehaviour
 {
-    private float speeds;
+    private float speed;
     public string zimu;
     /// <summary>
     /// Static, so every block adds to one shared total that GameManager reads.
@@ -12,7 +12,7 @@ public class Cards : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        speeds = UnityEngine.Random.Range(0.5f,5);
+        speed = UnityEngine.Random.Range(0.5f,5);
     }
 
     // Update is called once per frame
@@ -20,7 +20,7 @@ public class Cards : MonoBehaviour
     {
         // Speed is in world units per second because it is scaled by deltaTime, so fall rate stays
         // the same at any frame rate.
-        transform.Translate(Vector3.down * Time.deltaTime * speeds);
+        transform.Translate(Vector3.down * Time.deltaTime * speed);
         if (Input.GetKeyDown (zimu))
         {
             Destroy(gameObject);
